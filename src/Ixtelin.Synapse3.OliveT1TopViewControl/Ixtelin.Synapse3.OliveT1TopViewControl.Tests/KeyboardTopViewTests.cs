@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -45,6 +46,29 @@ namespace Ixtelin.Synapse3.OliveT1TopViewControl.Tests
             Assert.NotNull(resources);
             using var reader = new ResourceReader(resources);
             Assert.Contains($"{path}.baml", reader.Cast<DictionaryEntry>().Select(entry => (string)entry.Key));
+        }
+
+        // The committed JPLayout and USALayout replace the markup compiler's copies wherever the build puts its intermediate files.
+        [Fact]
+        public void LibraryBuildsUnderAnArtifactsPath()
+        {
+            var artifacts = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var build = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
+            foreach (var argument in new[] { "build", Path.Combine(Folder("SourceFolder"), "Ixtelin.Synapse3.OliveT1TopViewControl", AssemblyName, AssemblyName + ".csproj"), "--artifacts-path", artifacts })
+            {
+                build.ArgumentList.Add(argument);
+            }
+            try
+            {
+                using var process = Process.Start(build)!;
+                var output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.True(process.ExitCode == 0, output);
+            }
+            finally
+            {
+                Directory.Delete(artifacts, true);
+            }
         }
 
         // The committed Connect must assign each connection id to the element that the markup numbers with it.
