@@ -53,11 +53,8 @@ namespace Ixtelin.Synapse3.OliveT1TopViewControl.Tests
         public void LibraryBuildsUnderAnArtifactsPath()
         {
             var artifacts = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            var build = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
-            foreach (var argument in new[] { "build", Path.Combine(Folder("SourceFolder"), "Ixtelin.Synapse3.OliveT1TopViewControl", AssemblyName, AssemblyName + ".csproj"), "--artifacts-path", artifacts })
-            {
-                build.ArgumentList.Add(argument);
-            }
+            var project = Path.Combine(Folder("SourceFolder"), "Ixtelin.Synapse3.OliveT1TopViewControl", AssemblyName, AssemblyName + ".csproj");
+            var build = new ProcessStartInfo("dotnet", new[] { "build", project, "--artifacts-path", artifacts }) { RedirectStandardOutput = true };
             try
             {
                 using var process = Process.Start(build)!;
