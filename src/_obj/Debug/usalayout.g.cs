@@ -465,7 +465,7 @@ namespace Ixtelin.Synapse3.KeyboardTopViewControl {
         }
         
         /// <summary>
-        /// USALayout
+        /// InitializeComponent
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
